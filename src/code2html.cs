@@ -30,9 +30,10 @@ internal class code2html
     /// </summary>
     public static string Generate(string str, out List<ColourItem_c> colourItems)
     {
-        // A fresh list per call keeps ranges from an earlier call out of this result. All parse
-        // state is static, so calls must not overlap.
+        // A fresh list per call keeps ranges from an earlier call out of this result, and the
+        // output column starts at 0. All parse state is static, so calls must not overlap.
         s_colourItems = new List<ColourItem_c>();
+        tabCount = 0;
 
         string code = "";
         code += PageHead();

@@ -172,6 +172,7 @@ namespace WordAddIn1
     {
         private static ThisAddIn _ThisAddIn;
         private static Microsoft.Office.Tools.Word.ApplicationFactory _factory;
+        private static ThisRibbonCollection _ThisRibbonCollection;
 
         private Globals()
         {
@@ -225,6 +226,16 @@ namespace WordAddIn1
                 }
                 return _ThisRibbonCollection;
             }
+        }
+    }
+
+    [GeneratedCode("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "10.0.0.0")]
+    [DebuggerNonUserCode]
+    internal sealed partial class ThisRibbonCollection : Microsoft.Office.Tools.Ribbon.RibbonCollectionBase
+    {
+        internal ThisRibbonCollection(Microsoft.Office.Tools.Ribbon.RibbonFactory factory)
+            : base(factory)
+        {
         }
     }
 }
