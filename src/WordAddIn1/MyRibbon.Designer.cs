@@ -21,6 +21,7 @@ namespace WordAddIn1
         /// </summary>
         private void InitializeComponent()
         {
+            Microsoft.Office.Tools.Ribbon.RibbonDialogLauncher ribbonDialogLauncherImpl1 = this.Factory.CreateRibbonDialogLauncher();
             this.tab1 = this.Factory.CreateRibbonTab();
             this.group1 = this.Factory.CreateRibbonGroup();
             this.buttonApplySyntaxColour = this.Factory.CreateRibbonButton();
@@ -58,10 +59,12 @@ namespace WordAddIn1
             // 
             // group2
             // 
+            this.group2.DialogLauncher = ribbonDialogLauncherImpl1;
             this.group2.Items.Add(this.checkBoxLineNumbers);
             this.group2.Items.Add(this.checkBoxTableBorder);
             this.group2.Label = "Options";
             this.group2.Name = "group2";
+            this.group2.DialogLauncherClick += new Microsoft.Office.Tools.Ribbon.RibbonControlEventHandler(this.group2_DialogLauncherClick);
             // 
             // checkBoxLineNumbers
             // 

@@ -35,6 +35,21 @@ namespace WordAddIn1
             SyntaxColourText_c.ColourSelection(app);
         }
 
+        /// <summary>
+        /// Opens the Options dialog on the ribbon's check boxes, and sets them from its choice.
+        /// </summary>
+        private void group2_DialogLauncherClick(object sender, RibbonControlEventArgs e)
+        {
+            Options_c.s_lineNumbers = checkBoxLineNumbers.Checked;
+            Options_c.s_tableBorder = checkBoxTableBorder.Checked;
+            using (Form1 form = new Form1())
+            {
+                form.ShowDialog();
+            }
+            checkBoxLineNumbers.Checked = Options_c.s_lineNumbers;
+            checkBoxTableBorder.Checked = Options_c.s_tableBorder;
+        }
+
         private void buttonAddStyles_Click(object sender, RibbonControlEventArgs e)
         {
             string msg = 

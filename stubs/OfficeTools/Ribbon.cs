@@ -28,6 +28,7 @@ namespace Microsoft.Office.Tools.Ribbon
         public RibbonGroup CreateRibbonGroup() { return new RibbonGroup(); }
         public RibbonButton CreateRibbonButton() { return new RibbonButton(); }
         public RibbonCheckBox CreateRibbonCheckBox() { return new RibbonCheckBox(); }
+        public RibbonDialogLauncher CreateRibbonDialogLauncher() { return new RibbonDialogLauncher(); }
     }
 
     public class RibbonBase : Component, IRibbonExtension
@@ -59,7 +60,11 @@ namespace Microsoft.Office.Tools.Ribbon
     {
         public string Name { get; set; }
         public string Label { get; set; }
+
+        internal virtual void OnClick() { }
     }
+
+    public class RibbonDialogLauncher : RibbonComponent { }
 
     public class RibbonTab : RibbonComponent
     {
@@ -69,13 +74,24 @@ namespace Microsoft.Office.Tools.Ribbon
     public class RibbonGroup : RibbonComponent
     {
         public List<RibbonControl> Items { get; } = new List<RibbonControl>();
+        public RibbonDialogLauncher DialogLauncher { get; set; }
+
+        public event RibbonControlEventHandler DialogLauncherClick;
+
+        /// <summary>
+        /// A click on a group clicks its dialog launcher.
+        /// </summary>
+        internal override void OnClick()
+        {
+            if (DialogLauncher != null && DialogLauncherClick != null) DialogLauncherClick(this, new RibbonControlEventArgs());
+        }
     }
 
     public class RibbonControl : RibbonComponent
     {
         public event RibbonControlEventHandler Click;
 
-        internal virtual void OnClick()
+        internal override void OnClick()
         {
             if (Click != null) Click(this, new RibbonControlEventArgs());
         }
@@ -131,10 +147,10 @@ namespace Microsoft.Office.Tools.Ribbon
 
         public void Click(string name)
         {
-            RibbonControl control = Find(name) as RibbonControl;
-            if (control == null)
+            RibbonComponent component = Find(name);
+            if (component == null)
                 throw new ArgumentException("No ribbon control named " + name);
-            control.OnClick();
+            component.OnClick();
         }
     }
 }
