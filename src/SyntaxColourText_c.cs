@@ -33,7 +33,8 @@ using System.Collections.Generic;
                 if (Options_c.s_lineNumbers)
                 {
                     String numbers = "1";
-                    for (Int32 i = 2; i <= CountLinesInString(code); i++)
+                    Int32 lines = CountLinesInString(code);
+                    for (Int32 i = 2; i <= lines; i++)
                     {
                         numbers += "\r" + i;
                     }
