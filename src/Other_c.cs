@@ -77,8 +77,9 @@ public class Other_c
         str = "";
         for (int i = 0; i < lines.Length; i++)
         {
-            // Lines that still contain \a are left out of the output.
-            if (!lines[i].Contains("\a"))
+            // Lines that still contain \a are left out of the output, and so is the empty text after
+            // a final \r, which belongs to the next paragraph.
+            if (!lines[i].Contains("\a") && !(i > 0 && i == lines.Length - 1 && lines[i].Length == 0))
             {
                 // Every kept line gets one leading space, so "a\rb" becomes " a\r b".
                 str = str + " " + lines[i];

@@ -108,11 +108,11 @@ internal class code2html
             if (c == '/')                               // parse comments
             {
                 c = GetNextChar(ref str, ref indx);
-                if (c == '\0') { return outStr; }
+                if (c == '\0') { PutChar(ref outStr, '/'); return outStr; }
 
                 if ((c == '/') || (c == '*'))
                 {
-                    char[] cch = { c, '\x000' };   /* inside a comment? */
+                    char[] cch = { '\x000', '\x000' };   /* inside a comment? */
 
                     char type = c;
                     StartBlock(ZTYPE.ZCOMMENT, outStr.Length);
@@ -139,7 +139,7 @@ internal class code2html
                     indx--;
                     // The character after '/' was pushed back, so it is parsed again on the next
                     // pass.
-                    outStr = outStr + "/";
+                    PutChar(ref outStr, '/');
                 }
 
             }
@@ -185,7 +185,8 @@ internal class code2html
 
                 int i;
                 // The directive word holds at most 32 characters and stops at the first one
-                // IsAlpha rejects, and that character is written at the PutChar below.
+                // IsAlpha rejects, and that character is written at the PutChar below. A word cut at
+                // 32 already holds its last character.
                 for (i = 1; i < 32; i++)
                 {
                     c = GetNextChar(ref str, ref indx);
@@ -205,7 +206,7 @@ internal class code2html
                     EndBlock(outStr.Length, indx);
                     PutString(ref outStr, buf);
                 }
-                PutChar(ref outStr, c);
+                if (i < 32) PutChar(ref outStr, c);
             }
             else if ((IsLower(c) == true) || (IsAlphaNum(c) == true) || (c == '_'))    // source
 
@@ -214,7 +215,8 @@ internal class code2html
                 buf = buf + c;
                 int i;
                 // A token holds at most 32 characters, and the character that ended it is written
-                // as plain output after classification.
+                // as plain output after classification. A token cut at 32 already holds its last
+                // character.
                 for (i = 1; i < 32; i++)
                 {
                     c = GetNextChar(ref str, ref indx);
@@ -223,7 +225,7 @@ internal class code2html
                     buf = buf + c;
                 }
                 IsToken(ref outStr, ref buf, indx);
-                PutChar(ref outStr, c);
+                if (i < 32) PutChar(ref outStr, c);
             }                                     /* output token or char */
             else
             {
@@ -238,10 +240,7 @@ internal class code2html
 
         if (indx < str.Length)
         {
-            // Code page 437 maps each char to one byte, so byte and char indices match, and
-            // characters outside it come back as '?'.
-            byte[] arr = System.Text.Encoding.GetEncoding(437).GetBytes(str);
-            return (char)arr[indx++];
+            return str[indx++];
         }
         return '\0';
     }
@@ -340,8 +339,7 @@ internal class code2html
 
     static bool IsAlpha(char c)
     {
-        // The range 'A' to 'z' also holds '_' and the characters [ \ ] ^ and `.
-        if ((c >= 'A') && (c <= 'z')) { return true; }
+        if (((c >= 'A') && (c <= 'Z')) || ((c >= 'a') && (c <= 'z'))) { return true; }
         return false;
     }
     static bool IsLower(char c)	/* test for lower case */

@@ -67,6 +67,10 @@ namespace WordAddIn1.Tests
         public void ShiftRightPutsASpaceBeforeEachLine()
         {
             Assert.Equal(" a\r b", Run("a\rb", "buttonShiftRight").Text);
+            s_host.Application.Open("a\rb\rc");
+            s_host.Application.Selection.SetRange(0, 4);
+            s_host.Ribbon.Click("buttonShiftRight");
+            Assert.Equal(" a\r b\rc", s_host.Application.Document.Text);
         }
 
         [Fact]

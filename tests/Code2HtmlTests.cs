@@ -16,6 +16,7 @@ namespace WordAddIn1.Tests
         [InlineData("#foo x", "#foo x", "ZMACRO 0-1")]
         [InlineData("0x1F 4a", "0x1F 4a", "ZUNIQUE 0-4")]
         [InlineData("ab\tint", "ab  int", "ZDECLARATIONS 4-7")]
+        [InlineData("// d\u00e9j\u00e0", "// d\u00e9j\u00e0", "ZCOMMENT 0-7")]
         public void GenerateReturnsTheTextAndItsRanges(string code, string text, string ranges)
         {
             List<code2html.ColourItem_c> items;
