@@ -269,11 +269,11 @@ internal class code2html
             case '\t':                   /* tabs are weird */
                 // Pads to the next multiple of four, so at column 6 two spaces are written and at
                 // column 8 four.
-                int place = tabCount % 4;
+                int place = tabCount % ZTABTOSPACES;
                 if (place == 0)
-                    place = 4;
+                    place = ZTABTOSPACES;
                 else
-                    place = 4 - place;
+                    place = ZTABTOSPACES - place;
                 for (int i = 0; i < place; i++)
                     outStr = outStr + " ";
                 tabCount += place;
