@@ -33,7 +33,7 @@ internal class code2html
         // A fresh list per call keeps ranges from an earlier call out of this result, and the
         // output column starts at 0. All parse state is static, so calls must not overlap.
         s_colourItems = new List<ColourItem_c>();
-        tabCount = 0;
+        s_column = 0;
 
         string code = "";
         code += PageHead();
@@ -92,7 +92,7 @@ internal class code2html
     /// This is the output column on the current line. PutChar and PutString advance it, and a line
     /// break resets it to 0.
     /// </summary>
-    static int tabCount = 0;
+    static int s_column = 0;
 
     static string Parse(string str)
     {
@@ -258,7 +258,7 @@ internal class code2html
 
     static void PutString(ref string outString, string str)
     {
-        tabCount += str.Length;
+        s_column += str.Length;
         outString = outString + str;
     }
 
@@ -269,26 +269,26 @@ internal class code2html
             case '\t':                   /* tabs are weird */
                 // Pads to the next multiple of four, so at column 6 two spaces are written and at
                 // column 8 four.
-                int place = tabCount % ZTABTOSPACES;
+                int place = s_column % ZTABTOSPACES;
                 if (place == 0)
                     place = ZTABTOSPACES;
                 else
                     place = ZTABTOSPACES - place;
                 for (int i = 0; i < place; i++)
                     outStr = outStr + " ";
-                tabCount += place;
+                s_column += place;
                 break;
             case '\n':
                 outStr = outStr + "\n";
-                tabCount = 0;
+                s_column = 0;
                 break;
             case '\r':
                 outStr = outStr + "\r";
-                tabCount = 0;
+                s_column = 0;
                 break;
             default:
                 outStr = outStr + string.Format("{0}", c);
-                tabCount++;
+                s_column++;
                 break;
         }
     }
