@@ -224,7 +224,7 @@ internal class code2html
                             (IsAlphaNum(c) == false) && (c != '_')) { break; }
                     buf = buf + c;
                 }
-                IsToken(ref outStr, ref buf, indx);
+                PutToken(ref outStr, ref buf, indx);
                 if (i < 32) PutChar(ref outStr, c);
             }                                     /* output token or char */
             else
@@ -307,7 +307,7 @@ internal class code2html
         return false;
     }
 
-    static void IsToken(ref string outStr, ref string buffer, int indx)
+    static void PutToken(ref string outStr, ref string buffer, int indx)
     {
         // Checks run in this order, and numbers share ZUNIQUE with the names in IsUniq.
         if (IsKeyword(ref buffer) == true)
