@@ -76,15 +76,13 @@ internal class code2html
     }
     static string PreCode()
     {
-        string str = "";
-        return str;
+        return "";
     }
 
 
     static string PostCode()
     {
-        string str = "";
-        return str;
+        return "";
     }
 
 
@@ -112,7 +110,7 @@ internal class code2html
 
                 if ((c == '/') || (c == '*'))
                 {
-                    char[] cch = { '\x000', '\x000' };   /* inside a comment? */
+                    char[] cch = { '\0', '\0' };   /* inside a comment? */
 
                     char type = c;
                     StartBlock(ZTYPE.ZCOMMENT, outStr.Length);
@@ -247,13 +245,11 @@ internal class code2html
 
     static string PageHead()
     {
-        string str = "";
-        return str;
+        return "";
     }
     static string PageFoot()
     {
-        string str = "";
-        return str;
+        return "";
     }
 
     static void PutString(ref string outString, string str)
@@ -287,7 +283,7 @@ internal class code2html
                 s_column = 0;
                 break;
             default:
-                outStr = outStr + string.Format("{0}", c);
+                outStr = outStr + c;
                 s_column++;
                 break;
         }
@@ -360,14 +356,13 @@ internal class code2html
     /// </summary>
     static bool IsNumber(ref string buffer)	/* test for number or 0xNUM */
     {
-        int ctn = 1;
         int hex = 0;
-        for (int i = 0; i < buffer.Length; ctn++, i++)
+        for (int i = 0; i < buffer.Length; i++)
         {
             char c = buffer[i];
             if (IsDigit(c) == false)
             {
-                if ((c == 'x' || c == 'X') && (ctn == 2)) { hex = 1; continue; }
+                if ((c == 'x' || c == 'X') && (i == 1)) { hex = 1; continue; }
                 if ((hex == 1) && ((c == 'a' || c == 'A') ||
                         (c == 'b' || c == 'B') ||
                         (c == 'c' || c == 'C') ||
