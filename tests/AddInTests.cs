@@ -8,7 +8,7 @@ using W = Microsoft.Office.Interop.Word;
 namespace WordAddIn1.Tests
 {
     /// <summary>
-    /// Each job run as the host runs it: the add-in started once, its ribbon's controls clicked.
+    /// Each ribbon action run as the host runs it: the add-in started once, its controls clicked.
     /// </summary>
     public class AddInTests
     {
